@@ -36,14 +36,13 @@ namespace Infoking.Common.Windows.Control
 		protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
 		{
 			int align = (int)this.TextAlign;
-			System.Drawing.StringFormat format = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoWrap | System.Drawing.StringFormatFlags.NoClip);
-			format.Alignment = (align & 0x111) != 0 ? System.Drawing.StringAlignment.Near : (align & 0x222) != 0 ? System.Drawing.StringAlignment.Center : System.Drawing.StringAlignment.Far;
-			format.LineAlignment = align < 0x10 ? System.Drawing.StringAlignment.Near : align < 0x100 ? System.Drawing.StringAlignment.Center : System.Drawing.StringAlignment.Far;
+			using (System.Drawing.StringFormat format = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoWrap | System.Drawing.StringFormatFlags.NoClip))
 			using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(this.ForeColor))
 			{
+				format.Alignment = (align & 0x111) != 0 ? System.Drawing.StringAlignment.Near : (align & 0x222) != 0 ? System.Drawing.StringAlignment.Center : System.Drawing.StringAlignment.Far;
+				format.LineAlignment = align < 0x10 ? System.Drawing.StringAlignment.Near : align < 0x100 ? System.Drawing.StringAlignment.Center : System.Drawing.StringAlignment.Far;
 				e.Graphics.DrawString(this.Text, this.Font, brush, this.ClientRectangle, format);
 			}
-			format.Dispose();
 		}
 	}
 }
