@@ -446,7 +446,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			// btnWord
 			// 
 			this.btnWord.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.btnWord.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.btnWord.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.btnWord.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.btnWord.Location = new System.Drawing.Point(348, 384);
 			this.btnWord.Name = "btnWord";

@@ -73,13 +73,20 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 		}
 
 		[Fact]
-		public void ExitHidesDialogAndReturnsCancel()
+		public void ExitHidesDialogAndReturnsCancelWordKeepsItOpen()
 		{
 			using (FrmCostList form = new FrmCostList())
 			{
-				form.Shown += delegate { Find<System.Windows.Forms.Button>(form, "btnExit").PerformClick(); };
+				DialogResult afterWord = DialogResult.Abort;
+				form.Shown += delegate
+				{
+					Find<System.Windows.Forms.Button>(form, "btnWord").PerformClick();
+					afterWord = form.DialogResult;
+					Find<System.Windows.Forms.Button>(form, "btnExit").PerformClick();
+				};
 
 				Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+				Assert.Equal(DialogResult.None, afterWord);
 				Assert.False(form.IsDisposed);
 				Assert.False(form.Visible);
 			}
