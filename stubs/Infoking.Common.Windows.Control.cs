@@ -35,12 +35,12 @@ namespace Infoking.Common.Windows.Control
 	{
 		protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
 		{
-			int align = (int)this.TextAlign;
+			System.Drawing.ContentAlignment align = this.TextAlign;
 			using (System.Drawing.StringFormat format = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoWrap | System.Drawing.StringFormatFlags.NoClip))
 			using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(this.ForeColor))
 			{
-				format.Alignment = (align & 0x111) != 0 ? System.Drawing.StringAlignment.Near : (align & 0x222) != 0 ? System.Drawing.StringAlignment.Center : System.Drawing.StringAlignment.Far;
-				format.LineAlignment = align < 0x10 ? System.Drawing.StringAlignment.Near : align < 0x100 ? System.Drawing.StringAlignment.Center : System.Drawing.StringAlignment.Far;
+				format.Alignment = (align & (System.Drawing.ContentAlignment.TopLeft | System.Drawing.ContentAlignment.MiddleLeft | System.Drawing.ContentAlignment.BottomLeft)) != 0 ? System.Drawing.StringAlignment.Near : (align & (System.Drawing.ContentAlignment.TopCenter | System.Drawing.ContentAlignment.MiddleCenter | System.Drawing.ContentAlignment.BottomCenter)) != 0 ? System.Drawing.StringAlignment.Center : System.Drawing.StringAlignment.Far;
+				format.LineAlignment = align < System.Drawing.ContentAlignment.MiddleLeft ? System.Drawing.StringAlignment.Near : align < System.Drawing.ContentAlignment.BottomLeft ? System.Drawing.StringAlignment.Center : System.Drawing.StringAlignment.Far;
 				e.Graphics.DrawString(this.Text, this.Font, brush, this.ClientRectangle, format);
 			}
 		}
