@@ -70,8 +70,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 				if(components != null)components.Dispose();
 			}
 
-			// Call the base after releasing components, on every path, so window handles and child
-			// controls are freed even when disposing is false.
+			// Call the base after releasing components, whether disposing is true or false.
 			base.Dispose( disposing );
 		}
 #region Windows 窗体设计器生成的代码
